@@ -397,7 +397,7 @@ namespace StartUpPC
 
         private void duplicateToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (!DuplicateSelectedProfile())
+            if (DuplicateSelectedProfile())
             {
                 button_refresh_Click(sender, e);
             }
@@ -435,7 +435,7 @@ namespace StartUpPC
 
         private void linkLabel_duplicate_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            if (!DuplicateSelectedProfile())
+            if (DuplicateSelectedProfile())
             {
                 button_refresh_Click(sender, e);
             }
@@ -529,7 +529,8 @@ namespace StartUpPC
         /// <summary>
         /// Copies the profile file byte for byte into the default folder under the new name.
         /// Returns true only when the copy succeeds. File.Copy does not overwrite, so an existing
-        /// target name returns false. The copy is not added to _profiles here.
+        /// target name returns false. The copy is not added to _profiles here; on true the
+        /// callers reload the folder, which lists it.
         /// </summary>
         private bool DuplicateSelectedProfile()
         {
