@@ -1,0 +1,291 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Newtonsoft.Json.Linq;
+using StartUpPC.Serialize;
+using StartUpPC.Tools;
+using Xunit;
+
+namespace StartUpPC.Tests
+{
+    public class MainWindowTests : IDisposable
+    {
+        private readonly Form_Profile _main;
+
+        public MainWindowTests()
+        {
+            Ui.ResetFolder();
+            _main = new Form_Profile();
+        }
+
+        public void Dispose()
+        {
+            _main.Close();
+            _main.Dispose();
+        }
+
+        private void Start()
+        {
+            _main.Show();
+        }
+
+        private void Login(string password)
+        {
+            Ui.When<Form_Login>(f =>
+            {
+                Ui.SetText(f, "textBox_password", password);
+                Ui.Click(f, "button_ok");
+            });
+            Ui.Click(_main, "button_log_out");
+        }
+
+        private void AskName(string name)
+        {
+            Ui.When<Form_New_Profile>(f =>
+            {
+                Ui.SetText(f, "textBox_name", name);
+                Ui.Click(f, "button_ok");
+            });
+        }
+
+        private void AddProfile(string name)
+        {
+            AskName(name);
+            Ui.ClickLink(_main, "linkLabel_newProfile");
+        }
+
+        private string[] ProfileNodes()
+        {
+            return _main.treeView_Profile.Nodes.Cast<TreeNode>().Select(n => n.Text).ToArray();
+        }
+
+        private void Select(string name)
+        {
+            _main.treeView_Profile.SelectedNode = _main.treeView_Profile.Nodes.Cast<TreeNode>().First(n => n.Text == "Profile: " + name);
+        }
+
+        private static string[] FolderProfiles()
+        {
+            return Directory.GetFiles(Ui.Folder, "*.json").Select(Path.GetFileName)
+                .Where(n => n != ConstantVariable.FILE_STARTUP_SETTING).OrderBy(n => n).ToArray();
+        }
+
+        [Fact]
+        public void StartListsTheProfilesOfTheFolderWithARowForEachSetting()
+        {
+            StartUpSetting profile = new StartUpSetting();
+            WifiAPSetting wifi = new WifiAPSetting();
+            wifi.setWifiSSID("Office");
+            profile.insertSetting(wifi);
+            ApnSetting apn = new ApnSetting();
+            apn.setApnName("Carrier");
+            profile.insertSetting(apn);
+            JsonManager.SaveObjectToFile(JObject.FromObject(profile), Ui.Folder + "Line A.json");
+
+            Start();
+
+            Assert.Equal("StartUp For PC", _main.Text);
+            Assert.Equal("V.1.0.0.0", Ui.Get<Label>(_main, "label_Version").Text);
+            TreeNode node = _main.treeView_Profile.Nodes.Cast<TreeNode>().Single();
+            Assert.Equal("Profile: Line A", node.Text);
+            Assert.Equal(new[] { "Wi-Fi Access Point : Office", "APN : Carrier" }, node.Nodes.Cast<TreeNode>().Select(n => n.Text));
+        }
+
+        [Fact]
+        public void LoginWithTheDefaultPasswordEnablesTheAdminLinksAndLogoutDisablesThem()
+        {
+            Start();
+            Assert.False(_main.linkLabel_newProfile.Enabled);
+
+            Login("mobile");
+            Assert.True(_main.linkLabel_newProfile.Enabled);
+            Assert.True(_main.button_change_password.Enabled);
+            Assert.Equal("Logout", _main.button_log_out.Text);
+
+            Ui.Click(_main, "button_log_out");
+            Assert.False(_main.linkLabel_newProfile.Enabled);
+            Assert.False(_main.button_change_password.Enabled);
+            Assert.Equal("Login", _main.button_log_out.Text);
+        }
+
+        [Fact]
+        public void AWrongPasswordIsRefusedAndTheDialogStaysOpen()
+        {
+            Start();
+            string message = null;
+            bool cleared = false;
+            Ui.When<Form_Login>(f =>
+            {
+                Ui.SetText(f, "textBox_password", "Mobile");
+                Ui.WhenMessage("OK", text => message = text);
+                Ui.Click(f, "button_ok");
+                cleared = Ui.Get<TextBox>(f, "textBox_password").Text == "" && f.Visible;
+                Ui.Click(f, "button_cancel");
+            });
+            Ui.Click(_main, "button_log_out");
+
+            Assert.NotNull(message);
+            Assert.True(cleared);
+            Assert.False(_main.linkLabel_newProfile.Enabled);
+        }
+            [Fact]
+        public void ChangedPasswordIsTheOnlyOneThatLogsInAndIsNotStoredInPlain()
+        {
+            Start();
+            Login("mobile");
+            string message = null;
+            bool keptOpen = false;
+            Ui.When<Form_Change_Password>(f =>
+            {
+                Ui.SetText(f, "textBox_password", "Secret9");
+                Ui.SetText(f, "textBox_confirm", "Secret8");
+                Ui.WhenMessage("OK", text => message = text);
+                Ui.Click(f, "button_save");
+                keptOpen = f.Visible;
+                Ui.SetText(f, "textBox_confirm", "Secret9");
+                Ui.Click(f, "button_save");
+            });
+            Ui.Click(_main, "button_change_password");
+            Assert.NotNull(message);
+            Assert.True(keptOpen);
+
+            Ui.Click(_main, "button_log_out");
+            Ui.When<Form_Login>(f =>
+            {
+                Ui.SetText(f, "textBox_password", "mobile");
+                Ui.WhenMessage("OK");
+                Ui.Click(f, "button_ok");
+                Ui.Click(f, "button_cancel");
+            });
+            Ui.Click(_main, "button_log_out");
+            Assert.False(_main.linkLabel_newProfile.Enabled);
+
+            Login("Secret9");
+            Assert.True(_main.linkLabel_newProfile.Enabled);
+            string stored = File.ReadAllText(Ui.Folder + ConstantVariable.FILE_STARTUP_SETTING);
+            Assert.DoesNotContain("Secret9", stored);
+            Assert.DoesNotContain("mobile", stored);
+        }
+
+        [Fact]
+        public void AddNewProfileWritesItsFileAndListsIt()
+        {
+            Start();
+            Login("mobile");
+
+            AddProfile("Line A");
+
+            Assert.Equal(new[] { "Line A.json" }, FolderProfiles());
+            Assert.Equal(new[] { "Profile: Line A" }, ProfileNodes());
+        }
+
+        [Fact]
+        public void RenameMovesTheProfileToTheNewFileName()
+        {
+            Start();
+            Login("mobile");
+            AddProfile("Line A");
+            Select("Line A");
+
+            AskName("Line C");
+            Ui.ClickLink(_main, "linkLabel_Rename");
+
+            Assert.Equal(new[] { "Line C.json" }, FolderProfiles());
+            Assert.Equal(new[] { "Profile: Line C" }, ProfileNodes());
+        }
+
+        [Fact]
+        public void DuplicateWritesTheCopyAndListsItAtOnce()
+        {
+            Start();
+            Login("mobile");
+            AddProfile("Line A");
+            Select("Line A");
+
+            AskName("Line B");
+            Ui.ClickLink(_main, "linkLabel_duplicate");
+
+            Assert.Equal(new[] { "Line A.json", "Line B.json" }, FolderProfiles());
+            Assert.Equal(new[] { "Profile: Line A", "Profile: Line B" }, ProfileNodes().OrderBy(n => n));
+        }
+
+        [Fact]
+        public void RemoveDeletesTheProfileFile()
+        {
+            Start();
+            Login("mobile");
+            AddProfile("Line A");
+            AddProfile("Line B");
+            Select("Line A");
+
+            Ui.WhenMessage("Yes");
+            Ui.ClickLink(_main, "linkLabel_removeProfile");
+
+            Assert.Equal(new[] { "Line B.json" }, FolderProfiles());
+            Assert.Equal(new[] { "Profile: Line B" }, ProfileNodes());
+        }
+
+        [Fact]
+        public void RefreshReloadsTheFolder()
+        {
+            Start();
+            JsonManager.SaveObjectToFile(JObject.FromObject(new StartUpSetting()), Ui.Folder + "Line D.json");
+
+            Ui.Click(_main, "button_refresh");
+
+            Assert.Equal(new[] { "Profile: Line D" }, ProfileNodes());
+        }
+
+        [Fact]
+        public void ExportProfileWritesTheProfileToTheChosenFile()
+        {
+            Start();
+            Login("mobile");
+            AddProfile("Line A");
+            Select("Line A");
+            string target = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".json");
+
+            Ui.WhenFileDialog(target);
+            Ui.ClickLink(_main, "linkLabel_profile_export");
+
+            Assert.Equal(File.ReadAllText(Ui.Folder + "Line A.json"), File.ReadAllText(target));
+        }
+
+        [Fact]
+        public void ImportProfileListsTheFileAndSavesACopyIntoTheFolder()
+        {
+            Start();
+            Login("mobile");
+            string dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName;
+            StartUpSetting profile = new StartUpSetting();
+            profile.setAirplane(true);
+            JsonManager.SaveObjectToFile(JObject.FromObject(profile), Path.Combine(dir, "Line E.json"));
+
+            Ui.WhenFileDialog(Path.Combine(dir, "Line E.json"));
+            Ui.ClickLink(_main, "linkLabel_import");
+
+            Assert.Equal(new[] { "Profile: Line E" }, ProfileNodes());
+            Assert.Equal(new[] { "Line E.json" }, FolderProfiles());
+            Assert.True((bool)JObject.Parse(File.ReadAllText(Ui.Folder + "Line E.json"))["airplane"]);
+        }
+
+        [Fact]
+        public void ImportOfAFileThatIsNotJsonGivesTheFailMessage()
+        {
+            Start();
+            Login("mobile");
+            string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".json");
+            File.WriteAllText(file, "not json");
+            string message = null;
+
+            Ui.WhenMessage("OK", text => message = text);
+            Ui.WhenFileDialog(file);
+            Ui.ClickLink(_main, "linkLabel_import");
+
+            Assert.Equal("Fail to import json file", message);
+            Assert.Empty(ProfileNodes());
+            Assert.Empty(FolderProfiles());
+        }
+    }
+}
