@@ -47,7 +47,8 @@ namespace StartUpPC
 
 			for (int start = 0; start < text.Length; start += MaxPieceLength)
 			{
-				_barcodes.Add(writer.Write(text.Substring(start, Math.Min(MaxPieceLength, text.Length - start))));
+				// Mono draws the writer's own bitmap as nothing on screen; a copy of it draws.
+				_barcodes.Add(new Bitmap(writer.Write(text.Substring(start, Math.Min(MaxPieceLength, text.Length - start)))));
 			}
 
 			for (int i = 0; i < _barcodes.Count; i++)
