@@ -30,31 +30,6 @@ namespace StartUpPC.Tests
             _main.Show();
         }
 
-        private void Login(string password)
-        {
-            Ui.When<Form_Login>(f =>
-            {
-                Ui.SetText(f, "textBox_password", password);
-                Ui.Click(f, "button_ok");
-            });
-            Ui.Click(_main, "button_log_out");
-        }
-
-        private void AskName(string name)
-        {
-            Ui.When<Form_New_Profile>(f =>
-            {
-                Ui.SetText(f, "textBox_name", name);
-                Ui.Click(f, "button_ok");
-            });
-        }
-
-        private void AddProfile(string name)
-        {
-            AskName(name);
-            Ui.ClickLink(_main, "linkLabel_newProfile");
-        }
-
         private string[] ProfileNodes()
         {
             return _main.treeView_Profile.Nodes.Cast<TreeNode>().Select(n => n.Text).ToArray();
@@ -98,7 +73,7 @@ namespace StartUpPC.Tests
             Start();
             Assert.False(_main.linkLabel_newProfile.Enabled);
 
-            Login("mobile");
+            Ui.Login(_main, "mobile");
             Assert.True(_main.linkLabel_newProfile.Enabled);
             Assert.True(_main.button_change_password.Enabled);
             Assert.Equal("Logout", _main.button_log_out.Text);
@@ -133,7 +108,7 @@ namespace StartUpPC.Tests
         public void ChangedPasswordIsTheOnlyOneThatLogsInAndIsNotStoredInPlain()
         {
             Start();
-            Login("mobile");
+            Ui.Login(_main, "mobile");
             string message = null;
             bool keptOpen = false;
             Ui.When<Form_Change_Password>(f =>
@@ -161,7 +136,7 @@ namespace StartUpPC.Tests
             Ui.Click(_main, "button_log_out");
             Assert.False(_main.linkLabel_newProfile.Enabled);
 
-            Login("Secret9");
+            Ui.Login(_main, "Secret9");
             Assert.True(_main.linkLabel_newProfile.Enabled);
             string stored = File.ReadAllText(Ui.Folder + ConstantVariable.FILE_STARTUP_SETTING);
             Assert.DoesNotContain("Secret9", stored);
@@ -172,9 +147,9 @@ namespace StartUpPC.Tests
         public void AddNewProfileWritesItsFileAndListsIt()
         {
             Start();
-            Login("mobile");
+            Ui.Login(_main, "mobile");
 
-            AddProfile("Line A");
+            Ui.AddProfile(_main, "Line A");
 
             Assert.Equal(new[] { "Line A.json" }, FolderProfiles());
             Assert.Equal(new[] { "Profile: Line A" }, ProfileNodes());
@@ -184,11 +159,11 @@ namespace StartUpPC.Tests
         public void RenameMovesTheProfileToTheNewFileName()
         {
             Start();
-            Login("mobile");
-            AddProfile("Line A");
+            Ui.Login(_main, "mobile");
+            Ui.AddProfile(_main, "Line A");
             Select("Line A");
 
-            AskName("Line C");
+            Ui.AskName("Line C");
             Ui.ClickLink(_main, "linkLabel_Rename");
 
             Assert.Equal(new[] { "Line C.json" }, FolderProfiles());
@@ -199,11 +174,11 @@ namespace StartUpPC.Tests
         public void DuplicateWritesTheCopyAndListsItAtOnce()
         {
             Start();
-            Login("mobile");
-            AddProfile("Line A");
+            Ui.Login(_main, "mobile");
+            Ui.AddProfile(_main, "Line A");
             Select("Line A");
 
-            AskName("Line B");
+            Ui.AskName("Line B");
             Ui.ClickLink(_main, "linkLabel_duplicate");
 
             Assert.Equal(new[] { "Line A.json", "Line B.json" }, FolderProfiles());
@@ -214,9 +189,9 @@ namespace StartUpPC.Tests
         public void RemoveDeletesTheProfileFile()
         {
             Start();
-            Login("mobile");
-            AddProfile("Line A");
-            AddProfile("Line B");
+            Ui.Login(_main, "mobile");
+            Ui.AddProfile(_main, "Line A");
+            Ui.AddProfile(_main, "Line B");
             Select("Line A");
 
             Ui.WhenMessage("Yes");
@@ -241,8 +216,8 @@ namespace StartUpPC.Tests
         public void ExportProfileWritesTheProfileToTheChosenFile()
         {
             Start();
-            Login("mobile");
-            AddProfile("Line A");
+            Ui.Login(_main, "mobile");
+            Ui.AddProfile(_main, "Line A");
             Select("Line A");
             string target = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".json");
 
@@ -256,7 +231,7 @@ namespace StartUpPC.Tests
         public void ImportProfileListsTheFileAndSavesACopyIntoTheFolder()
         {
             Start();
-            Login("mobile");
+            Ui.Login(_main, "mobile");
             string dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName;
             StartUpSetting profile = new StartUpSetting();
             profile.setAirplane(true);
@@ -274,7 +249,7 @@ namespace StartUpPC.Tests
         public void ImportOfAFileThatIsNotJsonGivesTheFailMessage()
         {
             Start();
-            Login("mobile");
+            Ui.Login(_main, "mobile");
             string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".json");
             File.WriteAllText(file, "not json");
             string message = null;

@@ -152,18 +152,8 @@ namespace StartUpPC.Tests
             using (Form_Profile main = new Form_Profile())
             {
                 main.Show();
-                Ui.When<Form_Login>(f =>
-                {
-                    Ui.SetText(f, "textBox_password", "mobile");
-                    Ui.Click(f, "button_ok");
-                });
-                Ui.Click(main, "button_log_out");
-                Ui.When<Form_New_Profile>(f =>
-                {
-                    Ui.SetText(f, "textBox_name", "Line A");
-                    Ui.Click(f, "button_ok");
-                });
-                Ui.ClickLink(main, "linkLabel_newProfile");
+                Ui.Login(main, "mobile");
+                Ui.AddProfile(main, "Line A");
                 main.treeView_Profile.SelectedNode = main.treeView_Profile.Nodes[0];
 
                 Ui.When<Form_Add_Settings>(f =>

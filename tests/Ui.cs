@@ -109,6 +109,34 @@ namespace StartUpPC.Tests
             return f.Controls.OfType<Button>().First(b => b.Text == text);
         }
 
+        public static void Login(Form_Profile main, string password)
+        {
+            When<Form_Login>(f =>
+            {
+                SetText(f, "textBox_password", password);
+                Click(f, "button_ok");
+            });
+            Click(main, "button_log_out");
+        }
+
+        /// <summary>
+        /// Answers the next profile name dialog with the name.
+        /// </summary>
+        public static void AskName(string name)
+        {
+            When<Form_New_Profile>(f =>
+            {
+                SetText(f, "textBox_name", name);
+                Click(f, "button_ok");
+            });
+        }
+
+        public static void AddProfile(Form_Profile main, string name)
+        {
+            AskName(name);
+            ClickLink(main, "linkLabel_newProfile");
+        }
+
         public static T Get<T>(Control parent, string name) where T : class
         {
             return (T)parent.GetType().GetField(name, Any).GetValue(parent);
