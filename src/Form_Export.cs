@@ -48,7 +48,10 @@ namespace StartUpPC
 			for (int start = 0; start < text.Length; start += MaxPieceLength)
 			{
 				// Mono draws the writer's own bitmap as nothing on screen; a copy of it draws.
-				_barcodes.Add(new Bitmap(writer.Write(text.Substring(start, Math.Min(MaxPieceLength, text.Length - start)))));
+				using (Bitmap written = writer.Write(text.Substring(start, Math.Min(MaxPieceLength, text.Length - start))))
+				{
+					_barcodes.Add(new Bitmap(written));
+				}
 			}
 
 			for (int i = 0; i < _barcodes.Count; i++)
