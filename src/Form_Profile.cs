@@ -368,7 +368,11 @@ namespace StartUpPC
 
         private void button_open_folder_Click(object sender, EventArgs e)
         {
-            Process.Start(ConstantVariable.GetDefaultStartUpDirectory());
+            // Mono's shell-execute does not hand a folder on to the desktop's opener, so call it.
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+                Process.Start("xdg-open", "\"" + ConstantVariable.GetDefaultStartUpDirectory() + "\"");
+            else
+                Process.Start(ConstantVariable.GetDefaultStartUpDirectory());
         }
 
         private void button_refresh_Click(object sender, EventArgs e)

@@ -202,6 +202,33 @@ namespace StartUpPC.Tests
         }
 
         [Fact]
+        public void OpenStartUpFolderHandsTheFolderToTheDesktopsOpener()
+        {
+            string dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName;
+            string record = Path.Combine(dir, "opened");
+            File.WriteAllText(Path.Combine(dir, "xdg-open"), "#!/bin/sh\nprintf '%s' \"$1\" >> '" + record + "'\n");
+            System.Diagnostics.Process.Start("chmod", "+x \"" + Path.Combine(dir, "xdg-open") + "\"").WaitForExit();
+            string path = Environment.GetEnvironmentVariable("PATH");
+            Environment.SetEnvironmentVariable("PATH", dir + ":" + path);
+            try
+            {
+                Start();
+                Ui.Login(_main, "mobile");
+
+                Ui.Click(_main, "button_open_folder");
+
+                DateTime end = DateTime.Now.AddSeconds(5);
+                while (!(File.Exists(record) && new FileInfo(record).Length > 0) && DateTime.Now < end)
+                    System.Threading.Thread.Sleep(50);
+                Assert.Equal(ConstantVariable.GetDefaultStartUpDirectory(), File.ReadAllText(record));
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("PATH", path);
+            }
+        }
+
+        [Fact]
         public void RefreshReloadsTheFolder()
         {
             Start();
