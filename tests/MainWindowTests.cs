@@ -206,8 +206,9 @@ namespace StartUpPC.Tests
         {
             string dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName;
             string record = Path.Combine(dir, "opened");
-            File.WriteAllText(Path.Combine(dir, "xdg-open"), "#!/bin/sh\nprintf '%s' \"$1\" >> '" + record + "'\n");
-            System.Diagnostics.Process.Start("chmod", "+x \"" + Path.Combine(dir, "xdg-open") + "\"").WaitForExit();
+            string opener = Path.Combine(dir, "xdg-open");
+            File.WriteAllText(opener, "#!/bin/sh\nprintf '%s' \"$1\" >> '" + record + "'\n");
+            System.Diagnostics.Process.Start("chmod", "+x \"" + opener + "\"").WaitForExit();
             string path = Environment.GetEnvironmentVariable("PATH");
             Environment.SetEnvironmentVariable("PATH", dir + ":" + path);
             try
@@ -220,7 +221,7 @@ namespace StartUpPC.Tests
                 DateTime end = DateTime.Now.AddSeconds(5);
                 while (!(File.Exists(record) && new FileInfo(record).Length > 0) && DateTime.Now < end)
                     System.Threading.Thread.Sleep(50);
-                Assert.Equal(ConstantVariable.GetDefaultStartUpDirectory(), File.ReadAllText(record));
+                Assert.Equal(Ui.Folder, File.ReadAllText(record));
             }
             finally
             {
