@@ -272,12 +272,18 @@ namespace StartUpPC
             // Every control is saved whether or not it is enabled, so a disabled group still keeps
             // its values next to its enable flag. The setting objects are changed in place, which
             // means the instances a caller passed in through the properties see these changes.
+            // The number boxes are read first: empty, non-numeric or out-of-range text keeps the
+            // dialog open with every setting unchanged. No range check is made.
+            int brightness, media, ringtone, alarms;
+            if (!int.TryParse(textBox_display_step.Text, out brightness) || !int.TryParse(textBox_volume_media.Text, out media)
+                || !int.TryParse(textBox_volume_ringtone.Text, out ringtone) || !int.TryParse(textBox_volume_alarm.Text, out alarms))
+            {
+                MessageBox.Show("Enter a number for the brightness and each volume.", "ETC");
+                return;
+            }
             _display.setDisplayEnable(checkBox_display.Checked);
             _display.setAutoBrightness(checkBox_display_auto_brightness.Checked);
-            // int.Parse throws on empty, non-numeric or out-of-range text, and no range check is
-            // made here. If it throws, the setters before it have already run and DialogResult is
-            // never set.
-            _display.setBrightness(int.Parse(textBox_display_step.Text));
+            _display.setBrightness(brightness);
             _display.setAutoRotate(checkBox_display_auto_rotate.Checked);
             _display.setDisableLock(checkBox_display_screen_lock_disable.Checked);
             // The sleep time is saved as milliseconds taken from the item, but it is loaded by
@@ -300,11 +306,10 @@ namespace StartUpPC
             _launcher.setLauncher(textBox_launcher.Text);
             _volume.setVolumeEnable(checkBox_volume.Checked);
             _volume.setVolumeVib(checkBox_volume_vibrator.Checked);
-            // Same parse rule as brightness. The "%" labels suggest percentages, but any int is
-            // accepted.
-            _volume.setVolumeMedia(int.Parse(textBox_volume_media.Text));
-            _volume.setVolumeRingtone(int.Parse(textBox_volume_ringtone.Text));
-            _volume.setVolumeAlarms(int.Parse(textBox_volume_alarm.Text));
+            // The "%" labels suggest percentages, but any int is accepted.
+            _volume.setVolumeMedia(media);
+            _volume.setVolumeRingtone(ringtone);
+            _volume.setVolumeAlarms(alarms);
             _nfc.setEnable(checkBox_nfc.Checked);
             _nfc.setBeamEnable(checkBox_nfc_beam_auto_on.Checked);
             _ota.setEnable(checkBox_ota.Checked);
@@ -366,7 +371,10 @@ namespace StartUpPC
 
         private void button_help_Click(object sender, EventArgs e)
         {
-            new Form_Information(Form_Information.Code_Type.Language).ShowDialog();
+            using (Form_Information information = new Form_Information(Form_Information.Code_Type.Language))
+            {
+                information.ShowDialog();
+            }
         }
 
         private void textBox_language_TextChanged(object sender, EventArgs e)

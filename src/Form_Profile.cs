@@ -76,8 +76,14 @@ namespace StartUpPC
 
             if (xForm_New_Profile.ShowDialog() == DialogResult.OK)
             {
-                // The new id is one past the current count, e.g. 4 when 3 profiles are loaded.
-                StartUpSetting xStartUpSetting = new StartUpSetting(_profiles.Count + 1, xForm_New_Profile.ProfileName);
+                // Saving under a name in use would overwrite that profile's file.
+                if (File.Exists(ConstantVariable.GetDefaultStartUpDirectory() + xForm_New_Profile.ProfileName + ".json"))
+                {
+                    MessageBox.Show("A profile with this name already exists.", "Profile");
+                    return;
+                }
+                // The new id is one past the highest id in use, e.g. 4 when ids 2 and 3 are loaded.
+                StartUpSetting xStartUpSetting = new StartUpSetting(NextProfileId(), xForm_New_Profile.ProfileName);
                 _profiles.Add(xStartUpSetting);
                 SaveJsonFile(xStartUpSetting);
                 RefreshTree();
@@ -213,6 +219,20 @@ namespace StartUpPC
         }
 
         /// <summary>
+        /// One past the highest id in use, so an id freed by a removal is not handed out again
+        /// while a later profile still holds it.
+        /// </summary>
+        private int NextProfileId()
+        {
+            int id = 0;
+            foreach (StartUpSetting it in _profiles)
+            {
+                id = Math.Max(id, it.GetId());
+            }
+            return id + 1;
+        }
+
+        /// <summary>
         /// Replaces the profile with the same id in place and returns its index. Otherwise it
         /// appends and returns the new Count, e.g. 2 profiles plus one gives 3.
         /// </summary>
@@ -293,10 +313,10 @@ namespace StartUpPC
             try
             {
                 StartUpSetting data = (StartUpSetting)jsonObject.ToObject(typeof(StartUpSetting));
-                // Id -1 gets one past the current count, e.g. 3 loaded profiles give id 4.
+                // Id -1 gets one past the highest id in use, e.g. ids 2 and 3 give id 4.
                 if (data.GetId() == -1)
                 {
-                    data.SetId(_profiles.Count + 1);
+                    data.SetId(NextProfileId());
                 }
 
                 // A missing or empty name falls back to the file name, so "Line A.json" becomes
@@ -498,8 +518,9 @@ namespace StartUpPC
                     catch (Exception)
                     { }
 
-                    // The node is removed directly instead of rebuilding the tree.
-                    treeView_Profile.Nodes.Remove(_selectedNode);
+                    // The node is removed directly instead of rebuilding the tree. It is found by
+                    // its id, since RefreshTree may have replaced the node held in _selectedNode.
+                    treeView_Profile.Nodes.RemoveByKey(_selectedNode.Name);
                     _profiles.Remove(xStartUpSetting);
                 }
             }
@@ -515,6 +536,14 @@ namespace StartUpPC
 
                 if (xForm_New_Profile.ShowDialog() == DialogResult.OK)
                 {
+                    // As for a new profile, another profile's file is never overwritten. A name
+                    // that differs from this profile's only in case is its own file on Windows.
+                    if (!string.Equals(xForm_New_Profile.ProfileName, setting.GetName(), StringComparison.OrdinalIgnoreCase)
+                        && File.Exists(ConstantVariable.GetDefaultStartUpDirectory() + xForm_New_Profile.ProfileName + ".json"))
+                    {
+                        MessageBox.Show("A profile with this name already exists.", "Profile");
+                        return;
+                    }
                     try
                     {
                         // The old file goes first because the file name comes from the profile

@@ -210,7 +210,10 @@ namespace StartUpPC
 
 		private void button_help_Click(object sender, EventArgs e)
 		{
-			new Form_Information(Form_Information.Code_Type.Wifi_Country).ShowDialog();
+			using (Form_Information information = new Form_Information(Form_Information.Code_Type.Wifi_Country))
+			{
+				information.ShowDialog();
+			}
 		}
 
 		protected override void Dispose(bool disposing)

@@ -153,6 +153,13 @@ namespace StartUpPC.Tests
 
             Assert.Equal(new[] { "Line A.json" }, FolderProfiles());
             Assert.Equal(new[] { "Profile: Line A" }, ProfileNodes());
+
+            string message = null;
+            Ui.WhenMessage("OK", text => message = text);
+            Ui.AddProfile(_main, "Line A");
+
+            Assert.NotNull(message);
+            Assert.Equal(new[] { "Profile: Line A" }, ProfileNodes());
         }
 
         [Fact]
@@ -168,6 +175,14 @@ namespace StartUpPC.Tests
 
             Assert.Equal(new[] { "Line C.json" }, FolderProfiles());
             Assert.Equal(new[] { "Profile: Line C" }, ProfileNodes());
+
+            Ui.AddProfile(_main, "Line D");
+            Select("Line C");
+            Ui.WhenMessage("OK");
+            Ui.AskName("Line D");
+            Ui.ClickLink(_main, "linkLabel_Rename");
+
+            Assert.Equal(new[] { "Line C.json", "Line D.json" }, FolderProfiles());
         }
 
         [Fact]
@@ -183,6 +198,12 @@ namespace StartUpPC.Tests
 
             Assert.Equal(new[] { "Line A.json", "Line B.json" }, FolderProfiles());
             Assert.Equal(new[] { "Profile: Line A", "Profile: Line B" }, ProfileNodes().OrderBy(n => n));
+
+            Select("Line B");
+            Ui.AskName("Line C");
+            Ui.Get<ToolStripMenuItem>(_main, "duplicateToolStripMenuItem").PerformClick();
+
+            Assert.Equal(new[] { "Profile: Line A", "Profile: Line B", "Profile: Line C" }, ProfileNodes().OrderBy(n => n));
         }
 
         [Fact]
@@ -199,6 +220,52 @@ namespace StartUpPC.Tests
 
             Assert.Equal(new[] { "Line B.json" }, FolderProfiles());
             Assert.Equal(new[] { "Profile: Line B" }, ProfileNodes());
+        }
+
+        [Fact]
+        public void RemoveAfterAddingSettingsTakesTheProfileOffTheTree()
+        {
+            Start();
+            Ui.Login(_main, "mobile");
+            Ui.AddProfile(_main, "Line A");
+            Select("Line A");
+            Ui.When<Form_Add_Settings>(f => Ui.Click(f, "button_Save"));
+            Ui.ClickLink(_main, "linkLabel_addSettings");
+
+            Ui.WhenMessage("Yes");
+            Ui.ClickLink(_main, "linkLabel_removeProfile");
+
+            Assert.Empty(FolderProfiles());
+            Assert.Empty(ProfileNodes());
+        }
+
+        [Fact]
+        public void ANewProfileAfterARemovalIsFoundUnderItsOwnName()
+        {
+            Start();
+            Ui.Login(_main, "mobile");
+            Ui.AddProfile(_main, "Line A");
+            Ui.AddProfile(_main, "Line B");
+            Ui.AddProfile(_main, "Line C");
+            Select("Line A");
+            Ui.WhenMessage("Yes");
+            Ui.ClickLink(_main, "linkLabel_removeProfile");
+
+            Ui.AddProfile(_main, "Line D");
+            Select("Line D");
+
+            Assert.Equal("Profile - Line D", _main.groupBox_management.Text);
+        }
+
+        [Fact]
+        public void LoginStillTakesThePasswordWhenTheSettingsFileIsDamaged()
+        {
+            Start();
+            File.WriteAllText(Ui.Folder + ConstantVariable.FILE_STARTUP_SETTING, "{ \"_encripPwd\": ");
+
+            Ui.Login(_main, "mobile");
+
+            Assert.True(_main.linkLabel_newProfile.Enabled);
         }
 
         [Fact]

@@ -130,6 +130,47 @@ namespace StartUpPC.Tests
         }
 
         [Fact]
+        public void EtcSaveWithANonNumberKeepsTheDialogOpenAndTheProfileUnchanged()
+        {
+            StartUpSetting profile = new StartUpSetting(1, "Line A");
+            using (Form_Add_Settings form = Open(profile))
+            {
+                string message = null;
+                bool keptOpen = false;
+                Ui.When<Form_Etc>(f =>
+                {
+                    Ui.Check(f, "checkBox_display");
+                    Ui.SetText(f, "textBox_volume_alarm", "");
+                    Ui.WhenMessage("OK", text => message = text);
+                    Ui.Click(f, "button_save");
+                    keptOpen = f.Visible;
+                    f.Close();
+                });
+                Ui.ClickLink(form, "linkLabel_add_etc");
+
+                Assert.NotNull(message);
+                Assert.True(keptOpen);
+                Assert.False(profile.getDisplaySetting().isDisplayEnable());
+                Assert.Empty(Rows(form));
+            }
+        }
+
+        [Fact]
+        public void GetJObjectWritesEachListUnderItsOwnKey()
+        {
+            StartUpSetting profile = FullProfile();
+            JObject full = JObject.FromObject(profile);
+
+            JObject sections = profile.getJObject();
+
+            foreach (string key in new[] { "wifiAPSettingList", "wifiRemoveSettingList", "apnSettingList", "fileDownloadList",
+                "apkInstallList", "startAppList", "deviceOwnerList", "wifiPreferenceSetting", "ntpSetting", "gmsSetting" })
+            {
+                Assert.Equal(full[key].ToString(), sections[key].ToString());
+            }
+        }
+
+        [Fact]
         public void DeleteRemovesTheRow()
         {
             StartUpSetting profile = FullProfile();

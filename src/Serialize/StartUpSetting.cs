@@ -681,7 +681,8 @@ namespace StartUpPC.Serialize
 
         /// <summary>
         /// The sections are written in the same order, and under the same conditions, as the rows
-        /// in getSettingItemList.
+        /// in getSettingItemList, each under the key that the profile's own JSON gives it and each
+        /// list in an array of its own.
         /// </summary>
         public JObject getJObject()
         {
@@ -690,60 +691,67 @@ namespace StartUpPC.Serialize
             JArray JSONWiFiSetting = new JArray();
             foreach (WifiAPSetting wifiAPSetting in wifiAPSettingList)
             {
+                JSONWiFiSetting.Add(JObject.FromObject(wifiAPSetting));
             }
-            JSONSetupInfo.Add(JSONWiFiSetting);
+            JSONSetupInfo.Add("wifiAPSettingList", JSONWiFiSetting);
 
             if (wifiPreferenceSetting.isEnable())
             {
                 // FromObject writes every public field, including the enable flag itself.
-                JSONSetupInfo.Add(JObject.FromObject(wifiPreferenceSetting));
+                JSONSetupInfo.Add("wifiPreferenceSetting", JObject.FromObject(wifiPreferenceSetting));
             }
 
+            JSONWiFiSetting = new JArray();
             foreach (WifiRemoveSetting wifiRemoveSetting in wifiRemoveSettingList)
             {
                 JSONWiFiSetting.Add(JObject.FromObject(wifiRemoveSetting));
             }
-            JSONSetupInfo.Add(JSONWiFiSetting);
+            JSONSetupInfo.Add("wifiRemoveSettingList", JSONWiFiSetting);
 
+            JSONWiFiSetting = new JArray();
             foreach (ApnSetting apnSetting in apnSettingList)
             {
                 JSONWiFiSetting.Add(JObject.FromObject(apnSetting));
             }
-            JSONSetupInfo.Add(JSONWiFiSetting);
+            JSONSetupInfo.Add("apnSettingList", JSONWiFiSetting);
 
+            JSONWiFiSetting = new JArray();
             foreach (FileDownload fileDownload in fileDownloadList)
             {
                 JSONWiFiSetting.Add(JObject.FromObject(fileDownload));
             }
-            JSONSetupInfo.Add(JSONWiFiSetting);
+            JSONSetupInfo.Add("fileDownloadList", JSONWiFiSetting);
 
+            JSONWiFiSetting = new JArray();
             foreach (ApkInstall apkInstall in apkInstallList)
             {
                 JSONWiFiSetting.Add(JObject.FromObject(apkInstall));
             }
-            JSONSetupInfo.Add(JSONWiFiSetting);
+            JSONSetupInfo.Add("apkInstallList", JSONWiFiSetting);
 
             if (ntpSetting.isNtpEnable() || ntpSetting.isDatetimeEnable() || ntpSetting.isTimeZoneEnable() || ntpSetting.getTimeFormat() != 0)
             {
-                JSONSetupInfo.Add(JObject.FromObject(ntpSetting));
+                JSONSetupInfo.Add("ntpSetting", JObject.FromObject(ntpSetting));
             }
 
+            JSONWiFiSetting = new JArray();
             foreach (StartApp startApp in startAppList)
             {
                 JSONWiFiSetting.Add(JObject.FromObject(startApp));
             }
-            JSONSetupInfo.Add(JSONWiFiSetting);
+            JSONSetupInfo.Add("startAppList", JSONWiFiSetting);
 
             if (gmsSetting.isSettingEnable())
             {
-                JSONSetupInfo.Add(JObject.FromObject(gmsSetting));
+                JSONSetupInfo.Add("gmsSetting", JObject.FromObject(gmsSetting));
             }
 
+            JSONWiFiSetting = new JArray();
             foreach (DeviceOwnerSetting doSetting in deviceOwnerList)
             {
                 JSONWiFiSetting.Add(JObject.FromObject(doSetting));
             }
-            JSONSetupInfo.Add(JSONWiFiSetting);
+            JSONSetupInfo.Add("deviceOwnerList", JSONWiFiSetting);
 
             return JSONSetupInfo;
         }

@@ -13,8 +13,8 @@ namespace StartUpPC.Tools
         private static ProgramSettings _instance = null;
 
         /// <summary>
-        /// Reloads the file on every call, so each caller gets a fresh instance. Earlier instances
-        /// do not see later changes.
+        /// Reloads the file on every call, so each caller gets a fresh instance while the file
+        /// reads. Earlier instances do not see later changes.
         /// </summary>
         public static ProgramSettings GetInstance()
         {
@@ -39,8 +39,14 @@ namespace StartUpPC.Tools
                 }
             }
             //설정 읽어옴
-            _instance = (ProgramSettings)JsonManager.LoadObjectFromFile(_filePath).ToObject(typeof(ProgramSettings));
-            _instance._pwd = AES256Cipher.AESDecrypt256(_instance._encripPwd);  //AES 복호화
+            // A file that cannot be read or parsed keeps the settings already held: the default
+            // password on the first call, as for a missing file.
+            JObject settings = JsonManager.LoadObjectFromFile(_filePath);
+            if (settings != null)
+            {
+                _instance = (ProgramSettings)settings.ToObject(typeof(ProgramSettings));
+                _instance._pwd = AES256Cipher.AESDecrypt256(_instance._encripPwd);  //AES 복호화
+            }
 
             return _instance;
         }
