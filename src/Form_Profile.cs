@@ -312,7 +312,7 @@ namespace StartUpPC
 
             try
             {
-                StartUpSetting data = (StartUpSetting)jsonObject.ToObject(typeof(StartUpSetting));
+                StartUpSetting data = jsonObject.ToObject<StartUpSetting>();
                 // Id -1 gets one past the highest id in use, e.g. ids 2 and 3 give id 4.
                 if (data.GetId() == -1)
                 {

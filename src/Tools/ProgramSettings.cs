@@ -44,7 +44,7 @@ namespace StartUpPC.Tools
             JObject settings = JsonManager.LoadObjectFromFile(_filePath);
             if (settings != null)
             {
-                _instance = (ProgramSettings)settings.ToObject(typeof(ProgramSettings));
+                _instance = settings.ToObject<ProgramSettings>();
                 _instance._pwd = AES256Cipher.AESDecrypt256(_instance._encripPwd);  //AES 복호화
             }
 
