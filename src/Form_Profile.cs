@@ -181,8 +181,7 @@ namespace StartUpPC
         #region Methods
         private string GetProfileNameByID(int id)
         {
-            StartUpSetting setting = searchByID(id);
-            return setting.GetName();
+            return searchByID(id).GetName();
         }
 
         /// <summary>
@@ -239,7 +238,6 @@ namespace StartUpPC
         public int insertSetting(StartUpSetting setting)
         {
             int index = -1;
-            int myId = setting.GetId();
             for (int i = 0; i < _profiles.Count; i++)
             {
                 if (_profiles[i].GetId() == setting.GetId())
@@ -274,8 +272,7 @@ namespace StartUpPC
                 {
                     if ((file.Extension.ToLower().CompareTo(".json") == 0) && (file.Name.CompareTo(ConstantVariable.FILE_STARTUP_SETTING) != 0))
                     {
-                        string fullPath = file.FullName;
-                        LoadJson(fullPath);
+                        LoadJson(file.FullName);
                     }
                 }
             }
@@ -290,8 +287,7 @@ namespace StartUpPC
 
             if (open.ShowDialog() == DialogResult.OK)
             {
-                string fileName = open.FileName;
-                StartUpSetting setting = LoadJson(fileName);
+                StartUpSetting setting = LoadJson(open.FileName);
                 // The imported profile is written again into the default folder under its name,
                 // and its stored path moves to that copy.
                 if (setting != null)
@@ -324,8 +320,7 @@ namespace StartUpPC
                 if ((data.GetName() == null)
                     || (data.GetName().Length == 0))
                 {
-                    string fileName = Path.GetFileNameWithoutExtension(jsonName);
-                    data.SetName(fileName);
+                    data.SetName(Path.GetFileNameWithoutExtension(jsonName));
                 }
                 // Remove and rename delete the file at this path, so it must point at the file
                 // just read.
@@ -504,8 +499,7 @@ namespace StartUpPC
             {
                 int profileID = int.Parse(_selectedNode.Name);
                 StartUpSetting xStartUpSetting = searchByID(profileID);
-                string profileName = xStartUpSetting.GetName();
-                string msg = string.Format("Are you sure you want to remove '{0}'?", profileName);
+                string msg = string.Format("Are you sure you want to remove '{0}'?", xStartUpSetting.GetName());
 
                 if (DialogResult.Yes == MessageBox.Show(msg, "Remove Profile", MessageBoxButtons.YesNo))
                 {
