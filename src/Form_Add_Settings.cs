@@ -332,34 +332,20 @@ namespace StartUpPC
                 case SettingItem.ITEM_TYPE.ETC:
                     // ETC bundles many unrelated device options into one list entry. All of them
                     // are handed to Form_Etc and all are written back together on OK.
-                    DisplaySetting display = _settingStartUp.getDisplaySetting();
-                    LocationSetting location = _settingStartUp.getLocationSetting();
-                    VolumeSetting volume = _settingStartUp.getVolumeSetting();
-                    NfcSetting nfc = _settingStartUp.getNfcSetting();
-                    OtaSetting ota = _settingStartUp.getOtaSetting();
-                    LanguageSetting language = _settingStartUp.getLanguageSetting();
-                    LauncherSetting launcher = _settingStartUp.getLauncherSetting();
-                    KeyboardSetting keyboard = _settingStartUp.getKeyboardSetting();
-                    bool airplane = _settingStartUp.isAirplane();
-                    int bluetooth = _settingStartUp.getBluetoothStatus();
-                    bool unknown = _settingStartUp.isUnknownSource();
-                    bool setupAfterReboot = _settingStartUp.isSetupAfterReboot();
-                    bool bypassSetupWizard = _settingStartUp.isBypassSetupWizard();
-
                     Form_Etc frm_Etc = new Form_Etc();
-                    frm_Etc.Display = display;
-                    frm_Etc.Loca = location;
-                    frm_Etc.Volume = volume;
-                    frm_Etc.Nfc = nfc;
-                    frm_Etc.Ota = ota;
-                    frm_Etc.Language = language;
-                    frm_Etc.Launcher = launcher;
-                    frm_Etc.Keyboard = keyboard;
-                    frm_Etc.Airplane = airplane;
-                    frm_Etc.Bluetooth = bluetooth;
-                    frm_Etc.Unknown = unknown;
-                    frm_Etc.SetupAfterReboot = setupAfterReboot;
-                    frm_Etc.BypassSetupWizard = bypassSetupWizard;
+                    frm_Etc.Display = _settingStartUp.getDisplaySetting();
+                    frm_Etc.Loca = _settingStartUp.getLocationSetting();
+                    frm_Etc.Volume = _settingStartUp.getVolumeSetting();
+                    frm_Etc.Nfc = _settingStartUp.getNfcSetting();
+                    frm_Etc.Ota = _settingStartUp.getOtaSetting();
+                    frm_Etc.Language = _settingStartUp.getLanguageSetting();
+                    frm_Etc.Launcher = _settingStartUp.getLauncherSetting();
+                    frm_Etc.Keyboard = _settingStartUp.getKeyboardSetting();
+                    frm_Etc.Airplane = _settingStartUp.isAirplane();
+                    frm_Etc.Bluetooth = _settingStartUp.getBluetoothStatus();
+                    frm_Etc.Unknown = _settingStartUp.isUnknownSource();
+                    frm_Etc.SetupAfterReboot = _settingStartUp.isSetupAfterReboot();
+                    frm_Etc.BypassSetupWizard = _settingStartUp.isBypassSetupWizard();
 
                     // Every value is written back, including ones the user did not touch, so the
                     // form must return what it was given for unchanged fields.
@@ -417,36 +403,24 @@ namespace StartUpPC
                 switch (setting.Type)
                 {
                     case SettingItem.ITEM_TYPE.INSTALL_APK:
-                        ApkInstall apkSetting = _settingStartUp.getApkSetting(setting.Setting_position);
-
-                        _settingStartUp.deleteSetting(apkSetting);
+                        _settingStartUp.deleteSetting(_settingStartUp.getApkSetting(setting.Setting_position));
                         break;
                     case SettingItem.ITEM_TYPE.APN:
-                        ApnSetting apnSetting = _settingStartUp.getApnSetting(setting.Setting_position);
-
-                        _settingStartUp.deleteSetting(apnSetting);
+                        _settingStartUp.deleteSetting(_settingStartUp.getApnSetting(setting.Setting_position));
                         break;
                     case SettingItem.ITEM_TYPE.FILE_DOWNLOAD:
-                        FileDownload fileSetting = _settingStartUp.getFileSetting(setting.Setting_position);
-
-                        _settingStartUp.deleteSetting(fileSetting);
+                        _settingStartUp.deleteSetting(_settingStartUp.getFileSetting(setting.Setting_position));
                         break;
 
                     case SettingItem.ITEM_TYPE.WIFI_REMOVE:
-                        WifiRemoveSetting wifiRemoveSetting = _settingStartUp.getWifiRemoveSetting(setting.Setting_position);
-
-                        _settingStartUp.deleteSetting(wifiRemoveSetting);
+                        _settingStartUp.deleteSetting(_settingStartUp.getWifiRemoveSetting(setting.Setting_position));
                         break; 
                     case SettingItem.ITEM_TYPE.START_APP:
-                        StartApp startApp = _settingStartUp.getStartAppSetting(setting.Setting_position);
-
-                        _settingStartUp.deleteSetting(startApp);
+                        _settingStartUp.deleteSetting(_settingStartUp.getStartAppSetting(setting.Setting_position));
                         break;
 
                     case SettingItem.ITEM_TYPE.WIFI_AP:
-                        WifiAPSetting wifiSetting = _settingStartUp.getWifiSetting(setting.Setting_position);
-
-                        _settingStartUp.deleteSetting(wifiSetting);
+                        _settingStartUp.deleteSetting(_settingStartUp.getWifiSetting(setting.Setting_position));
                         break;
 
                     case SettingItem.ITEM_TYPE.WIFI_PREFERENCE:
@@ -471,9 +445,7 @@ namespace StartUpPC
                         break;
 
                     case SettingItem.ITEM_TYPE.DEVICE_OWNER:
-                        DeviceOwnerSetting deviceOwnerSetting = _settingStartUp.getDeviceOwnerSetting(setting.Setting_position);
-
-                        _settingStartUp.deleteSetting(deviceOwnerSetting);
+                        _settingStartUp.deleteSetting(_settingStartUp.getDeviceOwnerSetting(setting.Setting_position));
                         break;
 
                     // Deleting the ETC entry resets every option it bundles at once.
