@@ -1,4 +1,5 @@
 using StartUpPC.Serialize;
+using StartUpPC.Tools;
 using System;
 using System.Windows.Forms;
 
@@ -150,13 +151,13 @@ namespace StartUpPC
             this.MaximizeBox = false;
             this.StartPosition = FormStartPosition.CenterScreen;
             this.FormBorderStyle = FormBorderStyle.FixedSingle;
-            comboBox_display_sleep.Items.Add(new ComboboxItem("15 seconds", 15000));
-            comboBox_display_sleep.Items.Add(new ComboboxItem("30 seconds", 30000));
-            comboBox_display_sleep.Items.Add(new ComboboxItem("1 minute", 60000));
-            comboBox_display_sleep.Items.Add(new ComboboxItem("2 minute", 120000));
-            comboBox_display_sleep.Items.Add(new ComboboxItem("5 minute", 300000));
-            comboBox_display_sleep.Items.Add(new ComboboxItem("10 minute", 600000));
-            comboBox_display_sleep.Items.Add(new ComboboxItem("30 minute", 1800000));
+            comboBox_display_sleep.Items.Add(new ComboboxItem("15 seconds", GlobalValue.DISPLAY_TIME_OUT_15000));
+            comboBox_display_sleep.Items.Add(new ComboboxItem("30 seconds", GlobalValue.DISPLAY_TIME_OUT_30000));
+            comboBox_display_sleep.Items.Add(new ComboboxItem("1 minute", GlobalValue.DISPLAY_TIME_OUT_60000));
+            comboBox_display_sleep.Items.Add(new ComboboxItem("2 minute", GlobalValue.DISPLAY_TIME_OUT_120000));
+            comboBox_display_sleep.Items.Add(new ComboboxItem("5 minute", GlobalValue.DISPLAY_TIME_OUT_300000));
+            comboBox_display_sleep.Items.Add(new ComboboxItem("10 minute", GlobalValue.DISPLAY_TIME_OUT_600000));
+            comboBox_display_sleep.Items.Add(new ComboboxItem("30 minute", GlobalValue.DISPLAY_TIME_OUT_1800000));
             // "Never" is int.MaxValue milliseconds, not a special flag value.
             comboBox_display_sleep.Items.Add(new ComboboxItem("Never", int.MaxValue));
             // This defaults to "1 minute". It stays only if _display has been set to null.

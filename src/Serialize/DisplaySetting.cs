@@ -31,7 +31,7 @@ namespace StartUpPC.Serialize
         /// The screen timeout in milliseconds. The default of 30000 maps to index 1 in
         /// getSleepIndex.
         /// </summary>
-        public int sleep = 30000;
+        public int sleep = GlobalValue.DISPLAY_TIME_OUT_30000;
         public int policyControl;
         public int navigationBar;
         public int batteryPercent;
