@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using StartUpPC.Tools;
 
 namespace StartUpPC.Serialize
 {
@@ -134,13 +135,13 @@ namespace StartUpPC.Serialize
                 int chanel = this.channels[i];
                 switch (frequencyBand)
                 {
-                    case 1:
+                    case ConstantVariable.WIFI_FREQUENCY_BAND_5000:
                         if (chanel >= 36)
                         {
                             channels.Add(chanel);
                         }
                         break;
-                    case 2:
+                    case ConstantVariable.WIFI_FREQUENCY_BAND_2400:
                         if (chanel <= 13)
                         {
                             channels.Add(chanel);
@@ -164,13 +165,13 @@ namespace StartUpPC.Serialize
                 int chanel = this.channels[i];
                 switch (frequencyBand)
                 {
-                    case 1:
+                    case ConstantVariable.WIFI_FREQUENCY_BAND_5000:
                         if (chanel <= 13)
                         {
                             ret.Add(chanel);
                         }
                         break;
-                    case 2:
+                    case ConstantVariable.WIFI_FREQUENCY_BAND_2400:
                         if (chanel >= 36)
                         {
                             ret.Add(chanel);
