@@ -688,12 +688,12 @@ namespace StartUpPC.Serialize
         {
             JObject JSONSetupInfo = new JObject();
 
-            JArray JSONWiFiSetting = new JArray();
+            JArray JSONSettingList = new JArray();
             foreach (WifiAPSetting wifiAPSetting in wifiAPSettingList)
             {
-                JSONWiFiSetting.Add(JObject.FromObject(wifiAPSetting));
+                JSONSettingList.Add(JObject.FromObject(wifiAPSetting));
             }
-            JSONSetupInfo.Add("wifiAPSettingList", JSONWiFiSetting);
+            JSONSetupInfo.Add("wifiAPSettingList", JSONSettingList);
 
             if (wifiPreferenceSetting.isEnable())
             {
@@ -701,57 +701,57 @@ namespace StartUpPC.Serialize
                 JSONSetupInfo.Add("wifiPreferenceSetting", JObject.FromObject(wifiPreferenceSetting));
             }
 
-            JSONWiFiSetting = new JArray();
+            JSONSettingList = new JArray();
             foreach (WifiRemoveSetting wifiRemoveSetting in wifiRemoveSettingList)
             {
-                JSONWiFiSetting.Add(JObject.FromObject(wifiRemoveSetting));
+                JSONSettingList.Add(JObject.FromObject(wifiRemoveSetting));
             }
-            JSONSetupInfo.Add("wifiRemoveSettingList", JSONWiFiSetting);
+            JSONSetupInfo.Add("wifiRemoveSettingList", JSONSettingList);
 
-            JSONWiFiSetting = new JArray();
+            JSONSettingList = new JArray();
             foreach (ApnSetting apnSetting in apnSettingList)
             {
-                JSONWiFiSetting.Add(JObject.FromObject(apnSetting));
+                JSONSettingList.Add(JObject.FromObject(apnSetting));
             }
-            JSONSetupInfo.Add("apnSettingList", JSONWiFiSetting);
+            JSONSetupInfo.Add("apnSettingList", JSONSettingList);
 
-            JSONWiFiSetting = new JArray();
+            JSONSettingList = new JArray();
             foreach (FileDownload fileDownload in fileDownloadList)
             {
-                JSONWiFiSetting.Add(JObject.FromObject(fileDownload));
+                JSONSettingList.Add(JObject.FromObject(fileDownload));
             }
-            JSONSetupInfo.Add("fileDownloadList", JSONWiFiSetting);
+            JSONSetupInfo.Add("fileDownloadList", JSONSettingList);
 
-            JSONWiFiSetting = new JArray();
+            JSONSettingList = new JArray();
             foreach (ApkInstall apkInstall in apkInstallList)
             {
-                JSONWiFiSetting.Add(JObject.FromObject(apkInstall));
+                JSONSettingList.Add(JObject.FromObject(apkInstall));
             }
-            JSONSetupInfo.Add("apkInstallList", JSONWiFiSetting);
+            JSONSetupInfo.Add("apkInstallList", JSONSettingList);
 
             if (ntpSetting.isNtpEnable() || ntpSetting.isDatetimeEnable() || ntpSetting.isTimeZoneEnable() || ntpSetting.getTimeFormat() != 0)
             {
                 JSONSetupInfo.Add("ntpSetting", JObject.FromObject(ntpSetting));
             }
 
-            JSONWiFiSetting = new JArray();
+            JSONSettingList = new JArray();
             foreach (StartApp startApp in startAppList)
             {
-                JSONWiFiSetting.Add(JObject.FromObject(startApp));
+                JSONSettingList.Add(JObject.FromObject(startApp));
             }
-            JSONSetupInfo.Add("startAppList", JSONWiFiSetting);
+            JSONSetupInfo.Add("startAppList", JSONSettingList);
 
             if (gmsSetting.isSettingEnable())
             {
                 JSONSetupInfo.Add("gmsSetting", JObject.FromObject(gmsSetting));
             }
 
-            JSONWiFiSetting = new JArray();
+            JSONSettingList = new JArray();
             foreach (DeviceOwnerSetting doSetting in deviceOwnerList)
             {
-                JSONWiFiSetting.Add(JObject.FromObject(doSetting));
+                JSONSettingList.Add(JObject.FromObject(doSetting));
             }
-            JSONSetupInfo.Add("deviceOwnerList", JSONWiFiSetting);
+            JSONSetupInfo.Add("deviceOwnerList", JSONSettingList);
 
             return JSONSetupInfo;
         }
