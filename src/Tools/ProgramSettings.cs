@@ -23,11 +23,11 @@ namespace StartUpPC.Tools
                 _instance = new ProgramSettings();
 
                 //파일 경로가 없을 경우 폴더 생성
-                string _directoryPath = ConstantVariable.GetDefaultStartUpDirectory();
+                string directoryPath = ConstantVariable.GetDefaultStartUpDirectory();
                 // The folder must exist before the default file can be written below.
-                if (!Directory.Exists(_directoryPath))
+                if (!Directory.Exists(directoryPath))
                 {
-                    Directory.CreateDirectory(_directoryPath);
+                    Directory.CreateDirectory(directoryPath);
                 }
 
                 //설정파일 생성. 설정파일도 공장 모드로 초기화됨
