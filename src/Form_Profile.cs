@@ -77,11 +77,8 @@ namespace StartUpPC
             if (xForm_New_Profile.ShowDialog() == DialogResult.OK)
             {
                 // Saving under a name in use would overwrite that profile's file.
-                if (File.Exists(ConstantVariable.GetDefaultStartUpDirectory() + xForm_New_Profile.ProfileName + ".json"))
-                {
-                    MessageBox.Show("A profile with this name already exists.", "Profile");
+                if (ProfileNameTaken(xForm_New_Profile.ProfileName))
                     return;
-                }
                 // The new id is one past the highest id in use, e.g. 4 when ids 2 and 3 are loaded.
                 StartUpSetting xStartUpSetting = new StartUpSetting(NextProfileId(), xForm_New_Profile.ProfileName);
                 _profiles.Add(xStartUpSetting);
@@ -215,6 +212,17 @@ namespace StartUpPC
                 }
             }
             return ret;
+        }
+
+        /// <summary>
+        /// True, after telling the user, when the folder already holds a profile file of this name.
+        /// </summary>
+        private bool ProfileNameTaken(string name)
+        {
+            if (!File.Exists(ConstantVariable.GetDefaultStartUpDirectory() + name + ".json"))
+                return false;
+            MessageBox.Show("A profile with this name already exists.", "Profile");
+            return true;
         }
 
         /// <summary>
@@ -533,11 +541,8 @@ namespace StartUpPC
                     // As for a new profile, another profile's file is never overwritten. A name
                     // that differs from this profile's only in case is its own file on Windows.
                     if (!string.Equals(xForm_New_Profile.ProfileName, setting.GetName(), StringComparison.OrdinalIgnoreCase)
-                        && File.Exists(ConstantVariable.GetDefaultStartUpDirectory() + xForm_New_Profile.ProfileName + ".json"))
-                    {
-                        MessageBox.Show("A profile with this name already exists.", "Profile");
+                        && ProfileNameTaken(xForm_New_Profile.ProfileName))
                         return;
-                    }
                     try
                     {
                         // The old file goes first because the file name comes from the profile
